@@ -13,7 +13,7 @@ namespace חישוב_תורני.תוספות_למחלקות
         /// character for character with the label. Anything that does not match yields רגיל rather
         /// than an error.
         /// </summary>
-        public static חישוב.סוגי_גימטריה טקסט_לסוג_גימטריה(string טקסט)
+        public static חישוב.סוגי_גימטריה טקסט_לסוג_גימטריה(this string טקסט)
         {
             // A null string is legal in a C# string switch and falls through to the default case,
             // so null input also yields רגיל.
