@@ -5,7 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using חישוב_תורני;
 using חישוב_תורני.תוספות_למחלקות;
-using static חישוב_תורני.חישוב;
+using חישוב_תורני.חישוב;
 
 namespace מיני_גימטריה
 {
