@@ -35,9 +35,6 @@ namespace מיני_גימטריה
             Font newFont = קובץ_שמירה.גופן;
             numגודל_מספר.Value = קובץ_שמירה.גודל_גופן;
 
-            // Each call adds the number size to the result labels' current font size, so the
-            // growth adds up: 55 with 5 gives 60, and a second call gives 65.
-            numגודל_מספר_ValueChanged(new object(), new EventArgs());
             if (newFont != null)
             {
                 lblשיטה1.Font = newFont;
@@ -48,6 +45,9 @@ namespace מיני_גימטריה
                 lstגימטריות1.Font = newFont;
                 lstגימטריות2.Font = newFont;
             }
+            // The results take the method names' font size plus the number size, so this comes
+            // after the saved font is set: 50.25 with 5 gives 55.25, however often it is called.
+            numגודל_מספר_ValueChanged(new object(), new EventArgs());
             tblשיטה1.BackColor = קובץ_שמירה.צבע1;
             tblתוצאה1.BackColor = קובץ_שמירה.צבע1;
             tblשיטה2.BackColor = קובץ_שמירה.צבע2;
@@ -191,10 +191,10 @@ namespace מיני_גימטריה
 
         private void numגודל_מספר_ValueChanged(object sender, EventArgs e)
         {
-            float fa = lblתוצאה1.Font.Size;
+            float fa = lblשיטה1.Font.Size;
             fa += float.Parse(numגודל_מספר.Value.ToString());
-            lblתוצאה1.Font = new Font(lblתוצאה1.Font.Name, fa, lblתוצאה1.Font.Style, lblתוצאה1.Font.Unit);
-            lblתוצאה2.Font = new Font(lblתוצאה1.Font.Name, fa, lblתוצאה1.Font.Style, lblתוצאה1.Font.Unit);
+            lblתוצאה1.Font = new Font(lblשיטה1.Font.Name, fa, lblשיטה1.Font.Style, lblשיטה1.Font.Unit);
+            lblתוצאה2.Font = new Font(lblשיטה1.Font.Name, fa, lblשיטה1.Font.Style, lblשיטה1.Font.Unit);
         }
     }
 }
