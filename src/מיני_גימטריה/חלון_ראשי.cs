@@ -65,19 +65,12 @@ namespace מיני_גימטריה
                 lblתוצאה2.Text = "0";
                 return;
             }
-            int א;
-            int ב;
-
             // The method is identified by the list item's display text, not by its index.
             סוגי_גימטריה סוג1 = lstגימטריות1.Text.טקסט_לסוג_גימטריה();
             סוגי_גימטריה סוג2 = lstגימטריות2.Text.טקסט_לסוג_גימטריה();
-            string טקסטA = rtxtטקסט.Text;
-            string טקסטB = rtxtטקסט.Text;
 
-            א = חישוב_גימטריה.חישוב_בודדים(סוג1, טקסטA);
-            ב = חישוב_גימטריה.חישוב_בודדים(סוג2, טקסטB);
-            lblתוצאה1.Text = א.ToString();
-            lblתוצאה2.Text = ב.ToString();
+            lblתוצאה1.Text = חישוב_גימטריה.חישוב_בודדים(סוג1, rtxtטקסט.Text).ToString();
+            lblתוצאה2.Text = חישוב_גימטריה.חישוב_בודדים(סוג2, rtxtטקסט.Text).ToString();
         }
 
         private void cbxשיטה_CheckedChanged(object sender, EventArgs e)
@@ -121,11 +114,11 @@ namespace מיני_גימטריה
                 rtxtטקסט.Font = font;
                 lstגימטריות1.Font = font;
                 lstגימטריות2.Font = font;
-                float fa = font.Size;
+                float גודל_תוצאה = font.Size;
                 // Results use the chosen size plus the number size, so 20 with 5 gives 25.
-                fa += float.Parse(numגודל_מספר.Value.ToString());
-                lblתוצאה1.Font = new Font(font.Name, fa, font.Style, font.Unit);
-                lblתוצאה2.Font = new Font(font.Name, fa, font.Style, font.Unit);
+                גודל_תוצאה += (float)numגודל_מספר.Value;
+                lblתוצאה1.Font = new Font(font.Name, גודל_תוצאה, font.Style, font.Unit);
+                lblתוצאה2.Font = new Font(font.Name, גודל_תוצאה, font.Style, font.Unit);
             }
         }
 
@@ -191,10 +184,10 @@ namespace מיני_גימטריה
 
         private void numגודל_מספר_ValueChanged(object sender, EventArgs e)
         {
-            float fa = lblשיטה1.Font.Size;
-            fa += float.Parse(numגודל_מספר.Value.ToString());
-            lblתוצאה1.Font = new Font(lblשיטה1.Font.Name, fa, lblשיטה1.Font.Style, lblשיטה1.Font.Unit);
-            lblתוצאה2.Font = new Font(lblשיטה1.Font.Name, fa, lblשיטה1.Font.Style, lblשיטה1.Font.Unit);
+            float גודל_תוצאה = lblשיטה1.Font.Size;
+            גודל_תוצאה += (float)numגודל_מספר.Value;
+            lblתוצאה1.Font = new Font(lblשיטה1.Font.Name, גודל_תוצאה, lblשיטה1.Font.Style, lblשיטה1.Font.Unit);
+            lblתוצאה2.Font = new Font(lblשיטה1.Font.Name, גודל_תוצאה, lblשיטה1.Font.Style, lblשיטה1.Font.Unit);
         }
     }
 }
