@@ -52,8 +52,6 @@ namespace מיני_גימטריה
             tblתוצאה1.BackColor = קובץ_שמירה.צבע1;
             tblשיטה2.BackColor = קובץ_שמירה.צבע2;
             tblתוצאה2.BackColor = קובץ_שמירה.צבע2;
-
-            numגודל_מספר.Value = קובץ_שמירה.גודל_גופן;
         }
 
         private void rtxtטקסט_TextChanged(object sender, EventArgs e)
