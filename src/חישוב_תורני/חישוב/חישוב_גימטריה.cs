@@ -206,8 +206,7 @@ namespace חישוב_תורני.חישוב
         /// </summary>
         public static int רגיל_אותיות_מילים(string טקסט, bool גדול, bool כולל)
         {            
-            int מספר = 0;
-            מספר = רגיל(טקסט, גדול) + מספר_אותיות(טקסט) + מספר_מילים(טקסט);
+            int מספר = רגיל(טקסט, גדול) + מספר_אותיות(טקסט) + מספר_מילים(טקסט);
             if (כולל)
                 מספר += 1;
             return מספר;
@@ -329,7 +328,7 @@ namespace חישוב_תורני.חישוב
         public static int ניקוד(string טקסט)
         {
             bool ש = false;
-            bool אין_ניקוד_קודם = false;
+            bool דגש_קודם = false;
             int מספר = 0;
 
             foreach (char ב in טקסט)
@@ -360,11 +359,11 @@ namespace חישוב_תורני.חישוב
                 {
                     // After a dagesh (U+05BC), the next character that is not another dagesh is
                     // checked. A ו or a space adds 10; anything else only clears the flag.
-                    אין_ניקוד_קודם = true;
+                    דגש_קודם = true;
                 }
-                else if (אין_ניקוד_קודם)
+                else if (דגש_קודם)
                 {
-                    אין_ניקוד_קודם = false;
+                    דגש_קודם = false;
                     if (ב == 'ו' || ב == ' ')
                         מספר += 10;
                 }
@@ -522,11 +521,11 @@ namespace חישוב_תורני.חישוב
             // Both branches give a multiple of 9, because a positive number and its digit root
             // leave the same remainder mod 9.
             if (רגיל <= 9)
-                הוצאה_ראשונית = רגיל * 10 - רגיל;
+                הוצאה_ראשונית = רגיל * 9;
             else
-                הוצאה_ראשונית = (int)(רגיל) - קטן_קטן(רגיל);
+                הוצאה_ראשונית = רגיל - קטן_קטן(רגיל);
 
-            List<char> מדרגים = (הוצאה_ראשונית).ToString().ToList();
+            List<char> מדרגים = הוצאה_ראשונית.ToString().ToList();
             foreach (char ספרה in מדרגים)
             {
                 מספר += int.Parse(ספרה.ToString());
@@ -712,8 +711,8 @@ namespace חישוב_תורני.חישוב
         }
 
         /// <summary>
-        /// Only the numeric value 0 selects the רבנו_חננאל table. Any other value, not just רשי,
-        /// selects the רשי table, so reordering שיטות_אט_בח changes which table a name gets.
+        /// Only רבנו_חננאל selects the רבנו_חננאל table. Any other value, not just רשי, selects the
+        /// רשי table.
         /// </summary>
         public static int אט_בח(string טקסט, שיטות_אט_בח שיטה)
         {
@@ -723,7 +722,7 @@ namespace חישוב_תורני.חישוב
             {
                 if (1488 <= אות && אות <= 1514)
                 {
-                    if ((int)שיטה == 0)
+                    if (שיטה == שיטות_אט_בח.רבנו_חננאל)
                         מספר += (int)Enum.Parse(typeof(אט_בח_רבנו_חננאל), אות.ToString());
                     else
                         מספר += (int)Enum.Parse(typeof(אט_בח_רשי), אות.ToString());
